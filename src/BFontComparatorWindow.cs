@@ -300,7 +300,7 @@ namespace BFontComparator
 
         private void menText_Click(object sender, EventArgs e)
         {
-            TextsDialog td = new TextsDialog(tcbText);
+            TextDialog td = new TextDialog(tcbText);
             td.ShowDialog(this);
             SetMenu();
         }

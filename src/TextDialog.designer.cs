@@ -96,6 +96,7 @@ namespace BFontComparator {
       this.btnOK.Text = "        OK        ";
       this.btnOK.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;      
       this.btnOK.UseVisualStyleBackColor = true;
+      this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
       //       
       // TextDialog      
       // 
