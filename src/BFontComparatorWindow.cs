@@ -96,6 +96,9 @@ namespace BFontComparator
 
         private void SetListItems()
         {
+            // The size is reset before DoEvents, so no row of the old count is requested while
+            // the lists behind the rows have already changed.
+            blvMainList.VirtualListSize = 0;
             // DoEvents lets the wait cursor appear before the list rebuild, and lets it clear
             // afterwards.
             Application.UseWaitCursor = true;
@@ -104,7 +107,6 @@ namespace BFontComparator
             // is reset to zero first. This makes the list drop its cached rows and request them
             // again through RetrieveVirtualItem, which is needed after a text, size or check
             // change that leaves the row count the same.
-            blvMainList.VirtualListSize = 0;
             blvMainList.VirtualListSize = _showAll ? _fontItems.Count : _fontItemsChecked.Count;
             Application.UseWaitCursor = false;
             Application.DoEvents();
@@ -195,6 +197,9 @@ namespace BFontComparator
             if (!Properties.Settings.Default.TextList.Contains(tcbText.Text.Trim()))
             {
                 Properties.Settings.Default.TextList.Add(tcbText.Text.Trim());
+                // Assigned back, so the list is saved even when it was the default one, which
+                // Mono would otherwise write as empty.
+                Properties.Settings.Default.TextList = Properties.Settings.Default.TextList;
             }
             if (Properties.Settings.Default.IsSaveFormRect)
             {
