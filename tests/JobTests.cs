@@ -42,7 +42,7 @@ namespace BFontComparator.Tests {
 
         d.Combo.Items.Add("Gespeichert");
         d.Combo.SelectedIndex = d.Combo.Items.IndexOf("Gespeichert");
-        Application.DoEvents();
+        WindowDriver.Pump();
         Assert.Equal("Gespeichert", d.List.Items[Families.Length - 1].SubItems[2].Text);
       }
     }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using BFontComparator;
@@ -13,17 +15,45 @@ namespace BFontComparator.Tests {
   /// </summary>
   class WindowDriver : IDisposable {
     public readonly BFontComparatorWindow Window;
+    static readonly List<Exception> Errors = new List<Exception>();
+
+    static WindowDriver() {
+      Application.ThreadException += (sender, e) => Errors.Add(e.Exception);
+    }
+
+    /// <summary>Handles the waiting messages; an exception thrown meanwhile fails the test.</summary>
+    public static void Pump() {
+      Application.DoEvents();
+      if (Errors.Count > 0) {
+        Exception first = Errors[0];
+        Errors.Clear();
+        throw new InvalidOperationException("Thrown while handling messages", first);
+      }
+    }
 
     /// <summary>Shows a new window; the settings are reset first unless keepSettings is set.</summary>
     public WindowDriver(bool keepSettings = false) {
       if (!keepSettings)
-        Settings.Default.Reset();
+        ResetSettings();
       Window = new BFontComparatorWindow();
       Window.Show();
-      Application.DoEvents();
+      Pump();
     }
 
     /// <summary>The menu item or toolbar button of that name.</summary>
+    /// <summary>
+    /// Deletes the settings that Mono stored for this test host, as before a first start, and
+    /// reloads them.
+    /// </summary>
+    public static void ResetSettings() {
+      string root = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+      string host = typeof(WindowDriver).Assembly.GetName().Name + "_*";
+      foreach (string company in Directory.GetDirectories(root))
+        foreach (string dir in Directory.GetDirectories(company, host))
+          File.Delete(Path.Combine(dir, "user.config"));
+      Settings.Default.Reload();
+    }
+
     public ToolStripItem Item(string name) {
       return Find(((ToolStrip)Window.Controls["menMenu"]).Items, name)
         ?? Find(((ToolStrip)Window.Controls["tlsTools"]).Items, name);
@@ -41,7 +71,7 @@ namespace BFontComparator.Tests {
 
     public void Click(string name) {
       Item(name).PerformClick();
-      Application.DoEvents();
+      Pump();
     }
 
     public ToolStripComboBox Combo { get { return (ToolStripComboBox)Item("tcbText"); } }
@@ -61,8 +91,10 @@ namespace BFontComparator.Tests {
     /// <summary>Clicks row at x pixels from its left edge, as the mouse does.</summary>
     public void ClickRow(int row, int x = 5, MouseButtons button = MouseButtons.Left) {
       ListViewItem item = List.Items[row];
+      // The mouse button going down selects the row before the click is raised.
+      item.Selected = true;
       Raise(List, "OnMouseClick", new MouseEventArgs(button, 1, item.Bounds.Left + x, item.Bounds.Top + 2, 0));
-      Application.DoEvents();
+      Pump();
     }
 
     /// <summary>Types text into the toolbar's combo box, as the user does.</summary>
