@@ -36,7 +36,10 @@ namespace BFontComparator.Tests {
       using (WindowDriver d = new WindowDriver()) {
         d.Type("  Neuer Text ");
         Assert.True(d.Item("tsbRefresh").Enabled);
+        int asked = 0;
+        d.ListEx.RetrieveVirtualItem += (sender, e) => asked++;
         d.Click("tsbRefresh");
+        Assert.True(asked > 0, "the shown rows are drawn again");
         Assert.Equal("Neuer Text", d.List.Items[0].SubItems[2].Text);
         Assert.False(d.Item("menRefresh").Enabled);
 
