@@ -132,6 +132,7 @@ namespace BFontComparator.Tests {
     public void ListViewExCopiesHeaderWidthsAndChecksOnlyOnALeftClickInTheImage() {
       using (WindowDriver d = new WindowDriver()) {
         BListView header = WindowDriver.Inner<BListView>(d.ListEx);
+        Assert.Equal(new Size(d.ListEx.ClientSize.Width, d.ListEx.ClientSize.Height - 24), d.List.Size);
         d.ListEx.ColumnWidthName = 150;
         header.Columns[1].Width = 90;
         Assert.Equal(new[] { 150, 90 }, new[] { d.List.Columns[0].Width, d.List.Columns[1].Width });
