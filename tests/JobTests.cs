@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Text;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BFontComparator.Properties;
@@ -11,7 +11,7 @@ using Xunit;
 namespace BFontComparator.Tests {
   /// <summary>One test a job, through the main window as the program builds it.</summary>
   public class JobTests {
-    static readonly FontFamily[] Families = new InstalledFontCollection().Families;
+    static readonly FontFamily[] Families = WindowDriver.Families;
 
     [Fact]
     public void StartListsEveryInstalledFamily() {
@@ -185,7 +185,7 @@ namespace BFontComparator.Tests {
 
       using (WindowDriver next = new WindowDriver(keepSettings: true)) {
         Assert.Equal("Gespeicherter Text", next.Combo.Text);
-        Assert.Contains("Gespeicherter Text", next.Combo.Items.Cast());
+        Assert.Contains("Gespeicherter Text", next.Combo.Items.Cast<object>());
         Assert.Equal(14, next.ListEx.ListFont.Size);
         Assert.Equal(150, next.ListEx.ColumnWidthName);
         Assert.Equal(bounds, next.Window.Bounds);
@@ -196,9 +196,7 @@ namespace BFontComparator.Tests {
     }
 
     static string[] Texts() {
-      string[] texts = new string[Settings.Default.TextList.Count];
-      Settings.Default.TextList.CopyTo(texts, 0);
-      return texts;
+      return Settings.Default.TextList.Cast<string>().ToArray();
     }
 
     [Fact]
@@ -229,13 +227,6 @@ namespace BFontComparator.Tests {
         Assert.Contains(program.Name, shown);
         Assert.Contains(program.Version.ToString(), shown);
       }
-    }
-  }
-
-  static class Extensions {
-    public static IEnumerable<object> Cast(this System.Collections.IEnumerable items) {
-      foreach (object item in items)
-        yield return item;
     }
   }
 }

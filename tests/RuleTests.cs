@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Drawing.Text;
 using System.Windows.Forms;
 using BFontComparator.Properties;
 using Xunit;
@@ -8,7 +7,7 @@ using Xunit;
 namespace BFontComparator.Tests {
   /// <summary>The rules that the jobs rest on.</summary>
   public class RuleTests {
-    static readonly FontFamily[] Families = new InstalledFontCollection().Families;
+    static readonly FontFamily[] Families = WindowDriver.Families;
 
     static readonly string[][] Twins = {
       new[] { "menRefresh", "tsbRefresh" }, new[] { "menShowAll", "tsbShowAll" },

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Text;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -14,6 +16,7 @@ namespace BFontComparator.Tests {
   /// Opens the main window as Program does and drives it through its menus, toolbar and list.
   /// </summary>
   class WindowDriver : IDisposable {
+    public static readonly FontFamily[] Families = new InstalledFontCollection().Families;
     public readonly BFontComparatorWindow Window;
     static readonly List<Exception> Errors = new List<Exception>();
 
@@ -40,7 +43,6 @@ namespace BFontComparator.Tests {
       Pump();
     }
 
-    /// <summary>The menu item or toolbar button of that name.</summary>
     /// <summary>
     /// Deletes the settings that Mono stored for this test host, as before a first start, and
     /// reloads them.
@@ -54,6 +56,7 @@ namespace BFontComparator.Tests {
       Settings.Default.Reload();
     }
 
+    /// <summary>The menu item or toolbar button of that name.</summary>
     public ToolStripItem Item(string name) {
       return Find(((ToolStrip)Window.Controls["menMenu"]).Items, name)
         ?? Find(((ToolStrip)Window.Controls["tlsTools"]).Items, name);

@@ -13,10 +13,11 @@ namespace BInfo {
     /// </summary>
     public static void AddUBSItems(MenuStrip menuStrip) {
       ToolStripMenuItem lastMenu = (ToolStripMenuItem)menuStrip.Items[menuStrip.Items.Count - 1];
-      AssemblyName program = menuStrip.FindForm().GetType().Assembly.GetName();
+      Form form = menuStrip.FindForm();
+      AssemblyName program = form.GetType().Assembly.GetName();
       ToolStripMenuItem info = new ToolStripMenuItem("&Info");
       info.Click += delegate(object sender, EventArgs e) {
-        MessageBox.Show(menuStrip.FindForm(), program.Name + "\nVersion " + program.Version, "Info");
+        MessageBox.Show(form, program.Name + "\nVersion " + program.Version, "Info");
       };
       lastMenu.DropDownItems.Add(new ToolStripSeparator());
       lastMenu.DropDownItems.Add(info);
