@@ -242,7 +242,7 @@ namespace BFontComparator
             subItems[0].Font = blvMainList.Font;
             // Column 0 keeps the list font so the name stays readable. Columns 1 and 2 render in
             // the family itself at the current size.
-            subItems[1].Font = subItems[2].Font = new Font(fi.Family, _fontHeight, fi.Style);
+            subItems[1].Font = subItems[2].Font = fi.GetFont(_fontHeight);
             ListViewItem item = new ListViewItem(subItems, -1);
             // Image 1 marks a checked font and image 0 an unchecked one. The list shows check
             // state only through this image.
@@ -307,6 +307,7 @@ namespace BFontComparator
         {
             TextDialog td = new TextDialog(tcbText);
             td.ShowDialog(this);
+            td.Dispose();
             SetMenu();
         }
 
@@ -371,6 +372,7 @@ namespace BFontComparator
             // _fontHeights.
             OptionsDialog od = new OptionsDialog(_fontHeights.ToArray());
             od.ShowDialog(this);
+            od.Dispose();
         }
 
         private void menHelpIndex_Click(object sender, EventArgs e)

@@ -12,6 +12,7 @@ namespace BFontComparator {
 		bool _isChecked;
 		FontFamily _family;
 		FontStyle _style;
+		Font _font;
 
 		// --------------------------------------------------
 		// Property
@@ -45,6 +46,22 @@ namespace BFontComparator {
 					break;
 				}
 			}
+		}
+
+		// --------------------------------------------------
+		// method
+		// --------------------------------------------------
+		/// <summary>
+		/// The family's font at that size. It is made once and shared by every request for a row,
+		/// and the one of the former size is released when the size changes.
+		/// </summary>
+		internal Font GetFont(float size) {
+			if (_font == null || _font.Size != size) {
+				if (_font != null)
+					_font.Dispose();
+				_font = new Font(_family, size, _style);
+			}
+			return _font;
 		}
 	}
 }

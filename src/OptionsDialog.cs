@@ -22,6 +22,9 @@ namespace BFontComparator {
       ckbSaveFormRect.Checked = Settings.Default.IsSaveFormRect;
 
       ckbUseDafaultSize.Checked = Settings.Default.UseDefaultFontSize;
+      // CheckedChanged does not fire when the stored value is the box's own, so the combo box is
+      // set here as well.
+      cmbUseDafaultSize.Enabled = ckbUseDafaultSize.Checked;
       cmbUseDafaultSize.Text = Settings.Default.DefaultFontSize.ToString();
     }
 

@@ -28,6 +28,8 @@ namespace BFontComparator.Tests {
           Assert.Equal(Settings.Default.FontText, item.SubItems[2].Text);
           Assert.Equal(Families[i].Name, item.SubItems[2].Font.FontFamily.Name);
         }
+        Assert.Same(d.List.Items[0].SubItems[1].Font, d.List.Items[0].SubItems[2].Font);
+        Assert.Same(d.List.Items[0].SubItems[1].Font, d.List.Items[0].SubItems[1].Font);
       }
     }
 
@@ -54,13 +56,16 @@ namespace BFontComparator.Tests {
     public void TextDialogPutsTheTrimmedTextIntoTheCombo() {
       using (WindowDriver d = new WindowDriver()) {
         string opened = null;
+        TextDialog shown = null;
         WindowDriver.WhenOpen<TextDialog>(dialog => {
+          shown = dialog;
           opened = dialog.txtText.Text;
           dialog.txtText.Text = "  Dialogtext ";
           dialog.AcceptButton.PerformClick();
         });
         d.Click("menText");
         Assert.Equal(Settings.Default.FontText, opened);
+        Assert.True(shown.IsDisposed);
         Assert.Equal("Dialogtext", d.Combo.Text);
         Assert.True(d.Item("menRefresh").Enabled);
 
@@ -136,10 +141,13 @@ namespace BFontComparator.Tests {
     [Fact]
     public void OptionsDialogStoresItsValuesOnOkOnly() {
       using (WindowDriver d = new WindowDriver()) {
+        OptionsDialog shown = null;
         WindowDriver.WhenOpen<OptionsDialog>(dialog => {
+          shown = dialog;
           Control ok = (Control)dialog.AcceptButton;
           CheckBox useSize = (CheckBox)dialog.Controls.Find("ckbUseDafaultSize", true)[0];
           Assert.False(ok.Enabled);
+          Assert.False(dialog.Controls.Find("cmbUseDafaultSize", true)[0].Enabled);
           useSize.Checked = true;
           Assert.True(ok.Enabled);
           useSize.Checked = false;
@@ -150,6 +158,7 @@ namespace BFontComparator.Tests {
           dialog.AcceptButton.PerformClick();
         });
         d.Click("menOptions");
+        Assert.True(shown.IsDisposed);
         Assert.True(Settings.Default.UseDefaultFontSize);
         Assert.Equal(20, Settings.Default.DefaultFontSize);
         Assert.True(Settings.Default.IsSaveFormRect);
