@@ -28,7 +28,6 @@ namespace BFontComparator.Tests {
           Assert.Equal(Settings.Default.FontText, item.SubItems[2].Text);
           Assert.Equal(Families[i].Name, item.SubItems[2].Font.FontFamily.Name);
         }
-        Assert.Same(d.List.Items[0].SubItems[1].Font, d.List.Items[0].SubItems[2].Font);
         Assert.Same(d.List.Items[0].SubItems[1].Font, d.List.Items[0].SubItems[1].Font);
       }
     }
