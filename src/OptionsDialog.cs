@@ -14,22 +14,22 @@ namespace BFontComparator {
     public OptionsDialog(int[] fontHeights) {
       InitializeComponent();
 
-      cmbUseDafaultSize.Items.AddRange(
+      cmbUseDefaultSize.Items.AddRange(
         new ArrayList(fontHeights).ToArray());
     }
 
     private void frmOptions_Load(object sender, EventArgs e) {
       ckbSaveFormRect.Checked = Settings.Default.IsSaveFormRect;
 
-      ckbUseDafaultSize.Checked = Settings.Default.UseDefaultFontSize;
+      ckbUseDefaultSize.Checked = Settings.Default.UseDefaultFontSize;
       // CheckedChanged does not fire when the stored value is the box's own, so the combo box is
       // set here as well.
-      cmbUseDafaultSize.Enabled = ckbUseDafaultSize.Checked;
-      cmbUseDafaultSize.Text = Settings.Default.DefaultFontSize.ToString();
+      cmbUseDefaultSize.Enabled = ckbUseDefaultSize.Checked;
+      cmbUseDefaultSize.Text = Settings.Default.DefaultFontSize.ToString();
     }
 
-    private void ckbUseDafaultSize_CheckedChanged(object sender, EventArgs e) {
-      cmbUseDafaultSize.Enabled = ckbUseDafaultSize.Checked;
+    private void ckbUseDefaultSize_CheckedChanged(object sender, EventArgs e) {
+      cmbUseDefaultSize.Enabled = ckbUseDefaultSize.Checked;
       Items_Changed(sender, e);
     }
 
@@ -38,8 +38,8 @@ namespace BFontComparator {
       // every change disables it again.
       btnOK.Enabled =
           ckbSaveFormRect.Checked!= Settings.Default.IsSaveFormRect
-        || ckbUseDafaultSize.Checked != Settings.Default.UseDefaultFontSize
-        || cmbUseDafaultSize.Text != Settings.Default.DefaultFontSize.ToString();
+        || ckbUseDefaultSize.Checked != Settings.Default.UseDefaultFontSize
+        || cmbUseDefaultSize.Text != Settings.Default.DefaultFontSize.ToString();
     }
 
     private void btnOK_Click(object sender, EventArgs e) {
@@ -47,13 +47,13 @@ namespace BFontComparator {
       if (ckbSaveFormRect.Checked != Settings.Default.IsSaveFormRect)
         Settings.Default.IsSaveFormRect = ckbSaveFormRect.Checked;
 
-      if (ckbUseDafaultSize.Checked != Settings.Default.UseDefaultFontSize)
-        Settings.Default.UseDefaultFontSize = ckbUseDafaultSize.Checked;
+      if (ckbUseDefaultSize.Checked != Settings.Default.UseDefaultFontSize)
+        Settings.Default.UseDefaultFontSize = ckbUseDefaultSize.Checked;
 
       // The combo box is a drop-down list, so a changed Text means an item is selected and the
       // cast to int holds.
-      if (cmbUseDafaultSize.Text != Settings.Default.DefaultFontSize.ToString())
-        Settings.Default.DefaultFontSize = (int)cmbUseDafaultSize.SelectedItem;
+      if (cmbUseDefaultSize.Text != Settings.Default.DefaultFontSize.ToString())
+        Settings.Default.DefaultFontSize = (int)cmbUseDefaultSize.SelectedItem;
     }
   }
 }

@@ -25,8 +25,8 @@ namespace BFontComparator {
     private void InitializeComponent() {
       this.components = new System.ComponentModel.Container();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OptionsDialog));
-      this.cmbUseDafaultSize = new System.Windows.Forms.ComboBox();
-      this.ckbUseDafaultSize = new System.Windows.Forms.CheckBox();
+      this.cmbUseDefaultSize = new System.Windows.Forms.ComboBox();
+      this.ckbUseDefaultSize = new System.Windows.Forms.CheckBox();
       this.ckbSaveFormRect = new System.Windows.Forms.CheckBox();
       this.imlOptions = new System.Windows.Forms.ImageList(this.components);
       this.btnOK = new global::Toolbox.BButton();
@@ -44,32 +44,32 @@ namespace BFontComparator {
       this.panMain.SuspendLayout();
       this.SuspendLayout();
       // 
-      // cmbUseDafaultSize
+      // cmbUseDefaultSize
       // 
-      this.cmbUseDafaultSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-      this.cmbUseDafaultSize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.cmbUseDafaultSize.FormattingEnabled = true;
-      this.hlpOptions.SetHelpString(this.cmbUseDafaultSize, "Wählen Sie in diesem Feld eine Schriftgröße aus.");
-      this.cmbUseDafaultSize.Location = new System.Drawing.Point(364, 94);
-      this.cmbUseDafaultSize.Name = "cmbUseDafaultSize";
-      this.hlpOptions.SetShowHelp(this.cmbUseDafaultSize, true);
-      this.cmbUseDafaultSize.Size = new System.Drawing.Size(65, 21);
-      this.cmbUseDafaultSize.TabIndex = 3;
-      this.cmbUseDafaultSize.SelectedIndexChanged += new System.EventHandler(this.Items_Changed);
+      this.cmbUseDefaultSize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+      this.cmbUseDefaultSize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+      this.cmbUseDefaultSize.FormattingEnabled = true;
+      this.hlpOptions.SetHelpString(this.cmbUseDefaultSize, "Wählen Sie in diesem Feld eine Schriftgröße aus.");
+      this.cmbUseDefaultSize.Location = new System.Drawing.Point(364, 94);
+      this.cmbUseDefaultSize.Name = "cmbUseDefaultSize";
+      this.hlpOptions.SetShowHelp(this.cmbUseDefaultSize, true);
+      this.cmbUseDefaultSize.Size = new System.Drawing.Size(65, 21);
+      this.cmbUseDefaultSize.TabIndex = 3;
+      this.cmbUseDefaultSize.SelectedIndexChanged += new System.EventHandler(this.Items_Changed);
       // 
-      // ckbUseDafaultSize
+      // ckbUseDefaultSize
       // 
-      this.ckbUseDafaultSize.AutoSize = true;
-      this.hlpOptions.SetHelpString(this.ckbUseDafaultSize, "Wählen Sie diesen Schalter um immer mit der voreingestellten Schriftgröße zu start" +
+      this.ckbUseDefaultSize.AutoSize = true;
+      this.hlpOptions.SetHelpString(this.ckbUseDefaultSize, "Wählen Sie diesen Schalter um immer mit der voreingestellten Schriftgröße zu start" +
               "en.");
-      this.ckbUseDafaultSize.Location = new System.Drawing.Point(28, 96);
-      this.ckbUseDafaultSize.Name = "ckbUseDafaultSize";
-      this.hlpOptions.SetShowHelp(this.ckbUseDafaultSize, true);
-      this.ckbUseDafaultSize.Size = new System.Drawing.Size(178, 17);
-      this.ckbUseDafaultSize.TabIndex = 2;
-      this.ckbUseDafaultSize.Text = "Starte immer mit der &Schriftgröße";
-      this.ckbUseDafaultSize.UseVisualStyleBackColor = true;
-      this.ckbUseDafaultSize.CheckedChanged += new System.EventHandler(this.ckbUseDafaultSize_CheckedChanged);
+      this.ckbUseDefaultSize.Location = new System.Drawing.Point(28, 96);
+      this.ckbUseDefaultSize.Name = "ckbUseDefaultSize";
+      this.hlpOptions.SetShowHelp(this.ckbUseDefaultSize, true);
+      this.ckbUseDefaultSize.Size = new System.Drawing.Size(178, 17);
+      this.ckbUseDefaultSize.TabIndex = 2;
+      this.ckbUseDefaultSize.Text = "Starte immer mit der &Schriftgröße";
+      this.ckbUseDefaultSize.UseVisualStyleBackColor = true;
+      this.ckbUseDefaultSize.CheckedChanged += new System.EventHandler(this.ckbUseDefaultSize_CheckedChanged);
       // 
       // ckbSaveFormRect
       // 
@@ -188,9 +188,9 @@ namespace BFontComparator {
       this.panMain.BackColor = System.Drawing.SystemColors.Window;
       this.panMain.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
       this.panMain.Controls.Add(this.ckbSaveFormRect);
-      this.panMain.Controls.Add(this.cmbUseDafaultSize);
+      this.panMain.Controls.Add(this.cmbUseDefaultSize);
       this.panMain.Controls.Add(this.panGeneralMain);
-      this.panMain.Controls.Add(this.ckbUseDafaultSize);
+      this.panMain.Controls.Add(this.ckbUseDefaultSize);
       this.panMain.Controls.Add(this.lblStart);
       this.panMain.Location = new System.Drawing.Point(12, 12);
       this.panMain.Name = "panMain";
@@ -226,12 +226,12 @@ namespace BFontComparator {
 
     #endregion
 
-    private System.Windows.Forms.CheckBox ckbUseDafaultSize;
+    private System.Windows.Forms.CheckBox ckbUseDefaultSize;
     private System.Windows.Forms.CheckBox ckbSaveFormRect;
     private System.Windows.Forms.FolderBrowserDialog fbdStandardFolder;
     private System.Windows.Forms.HelpProvider hlpOptions;
     private System.Windows.Forms.ImageList imlOptions;
-    private System.Windows.Forms.ComboBox cmbUseDafaultSize;
+    private System.Windows.Forms.ComboBox cmbUseDefaultSize;
     private System.Windows.Forms.Panel panGeneralMain;
     private System.Windows.Forms.Label lblGeneral;
     private System.Windows.Forms.PictureBox pictGeneral;

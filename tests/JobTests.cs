@@ -144,15 +144,15 @@ namespace BFontComparator.Tests {
         WindowDriver.WhenOpen<OptionsDialog>(dialog => {
           shown = dialog;
           Control ok = (Control)dialog.AcceptButton;
-          CheckBox useSize = (CheckBox)dialog.Controls.Find("ckbUseDafaultSize", true)[0];
+          CheckBox useSize = (CheckBox)dialog.Controls.Find("ckbUseDefaultSize", true)[0];
           Assert.False(ok.Enabled);
-          Assert.False(dialog.Controls.Find("cmbUseDafaultSize", true)[0].Enabled);
+          Assert.False(dialog.Controls.Find("cmbUseDefaultSize", true)[0].Enabled);
           useSize.Checked = true;
           Assert.True(ok.Enabled);
           useSize.Checked = false;
           Assert.False(ok.Enabled);
           useSize.Checked = true;
-          ((ComboBox)dialog.Controls.Find("cmbUseDafaultSize", true)[0]).SelectedItem = 20;
+          ((ComboBox)dialog.Controls.Find("cmbUseDefaultSize", true)[0]).SelectedItem = 20;
           ((CheckBox)dialog.Controls.Find("ckbSaveFormRect", true)[0]).Checked = true;
           dialog.AcceptButton.PerformClick();
         });
