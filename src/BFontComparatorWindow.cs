@@ -171,13 +171,10 @@ namespace BFontComparator
 
             // The stored texts are offered in the combo box. The current text is set afterwards so
             // it is not replaced by the item list.
-            ArrayList settingsTexts = ArrayList.Adapter(Properties.Settings.Default.TextList);
-            tcbText.Items.AddRange(settingsTexts.ToArray());
+            tcbText.Items.AddRange(ArrayList.Adapter(Properties.Settings.Default.TextList).ToArray());
             tcbText.Text = _fontText;
 
-            InstalledFontCollection ifc = new InstalledFontCollection();
-            FontFamily[] fms = ifc.Families;
-            foreach (FontFamily fm in fms)
+            foreach (FontFamily fm in new InstalledFontCollection().Families)
             {
                 _fontItems.Add(new FontItem(fm));
             }

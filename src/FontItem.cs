@@ -37,10 +37,9 @@ namespace BFontComparator {
 			_style = FontStyle.Regular;
 
 			// select first enabled font style
-			Array style_values = Enum.GetValues(typeof(FontStyle));
 			// Styles are tried in enum value order, so Regular comes first, then Bold, then Italic
 			// and so on; the first available one is kept.
-			foreach (FontStyle style in style_values) {
+			foreach (FontStyle style in Enum.GetValues(typeof(FontStyle))) {
 				if (family.IsStyleAvailable(style)) {
 					_style = style;
 					break;
