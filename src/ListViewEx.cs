@@ -70,7 +70,7 @@ namespace BFontComparator {
       this._header.Columns.AddRange(new ColumnHeader[] {
       new ColumnHeader() { Text = "Name" },
       new ColumnHeader() { Text = "Name" },
-      (new ColumnHeader("Text") { Text = "Text" }) });
+      new ColumnHeader() { Text = "Text" } });
       this._header.ColumnWidthChanged += new ColumnWidthChangedEventHandler(
         Header_ColumnWidthChanged);
       this._header.ColumnWidthChanging += new ColumnWidthChangingEventHandler(
